@@ -17,8 +17,6 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
     using Windows.UI.Xaml.Media.Animation;
     using Windows.UI.Xaml.Shapes;
 
-    [GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 10.0.16.0")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal partial class XamlTypeInfoProvider
     {
         string[] _typeNameTable;

@@ -50,7 +50,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             return -1;
         }
 
-        private object Activate_0_SampleLayout() { return new global::Syncfusion.SampleBrowser.UWP.Common.SampleLayout(); }
+        private object Activate_0_SampleLayout() { return new global::Common.SampleLayout(); }
         private object Activate_6_ViewModel1() { return new global::Syncfusion.SampleBrowser.UWP.SfChart3D.ViewModel1(); }
         private object Activate_8_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.SampleBrowser.UWP.SfChart3D.Model1>(); }
         private object Activate_9_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.SampleBrowser.UWP.SfChart3D.Model1>(); }

@@ -70,6 +70,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 8:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.SampleBrowser.UWP.SfChart3D.Model1>"));
+                    userXamlType.Activator = Activate_8_ObservableCollection;
                     userXamlType.CollectionAdd = VectorAdd_8_ObservableCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -158,6 +159,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 14:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartSeries3D>"));
+                    userXamlType.Activator = Activate_14_ChartSeries3DCollection;
                     userXamlType.CollectionAdd = VectorAdd_14_ChartSeries3DCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -352,6 +354,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 33:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Charts.ChartAdornment>"));
+                    userXamlType.Activator = Activate_33_ObservableCollection;
                     userXamlType.CollectionAdd = VectorAdd_33_ObservableCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -612,6 +615,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 53:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartSeriesBase>"));
+                    userXamlType.Activator = Activate_53_ChartVisibleSeriesCollection;
                     userXamlType.CollectionAdd = VectorAdd_53_ChartVisibleSeriesCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -639,6 +643,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 56:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartColumnDefinition>"));
+                    userXamlType.Activator = Activate_56_ChartColumnDefinitions;
                     userXamlType.CollectionAdd = VectorAdd_56_ChartColumnDefinitions;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -687,6 +692,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 61:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartRowDefinition>"));
+                    userXamlType.Activator = Activate_61_ChartRowDefinitions;
                     userXamlType.CollectionAdd = VectorAdd_61_ChartRowDefinitions;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -727,6 +733,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 65:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAxis>"));
+                    userXamlType.Activator = Activate_65_ChartAxisCollection;
                     userXamlType.CollectionAdd = VectorAdd_65_ChartAxisCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -788,6 +795,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 72:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                    userXamlType.Activator = Activate_72_LabelStyle;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
                 }
@@ -847,6 +855,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 78:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAxisLabel>"));
+                    userXamlType.Activator = Activate_78_ChartAxisLabelCollection;
                     userXamlType.CollectionAdd = VectorAdd_78_ChartAxisLabelCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -856,6 +865,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 79:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAxisRangeStyle>"));
+                    userXamlType.Activator = Activate_79_ChartAxisRangeStyleCollection;
                     userXamlType.CollectionAdd = VectorAdd_79_ChartAxisRangeStyleCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -966,6 +976,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 91:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.ChartSegment3D"));
+                    userXamlType.Activator = Activate_91_AreaSegment3D;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
                 }
@@ -1000,6 +1011,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 95:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.SampleBrowser.UWP.SfChart3D.CategoryData>"));
+                    userXamlType.Activator = Activate_95_ObservableCollection;
                     userXamlType.CollectionAdd = VectorAdd_95_ObservableCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -1273,6 +1285,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 122:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.ChartSegment3D"));
+                    userXamlType.Activator = Activate_122_PieSegment3D;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
                 }
@@ -1291,6 +1304,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 124:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                    userXamlType.Activator = Activate_124_List;
                     userXamlType.CollectionAdd = VectorAdd_124_List;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -1373,6 +1387,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 131:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.ChartSegment3D"));
+                    userXamlType.Activator = Activate_131_LineSegment3D;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
                 }
@@ -1589,6 +1604,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 155:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.SampleBrowser.UWP.SfChart3D.ZAxisModel>"));
+                    userXamlType.Activator = Activate_155_ObservableCollection;
                     userXamlType.CollectionAdd = VectorAdd_155_ObservableCollection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;
@@ -1659,6 +1675,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
             case 163:
                 {
                     XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                    userXamlType.Activator = Activate_163_Collection;
                     userXamlType.CollectionAdd = VectorAdd_163_Collection;
                     userXamlType.SetIsReturnTypeStub();
                     xamlType = userXamlType;

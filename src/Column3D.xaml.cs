@@ -1,0 +1,11 @@
+using Common;
+
+namespace Syncfusion.SampleBrowser.UWP.SfChart3D
+{
+    /// <summary>
+    /// A sample page; its content comes from Column3D.xaml, which the XAML host loads into it.
+    /// </summary>
+    public sealed partial class Column3D : SampleLayout
+    {
+    }
+}
