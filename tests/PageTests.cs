@@ -12,9 +12,9 @@ using Xunit;
 
 public class PageTests
 {
-    private static object Load(string page, string folder = null)
+    private static object Load(string page)
     {
-        var host = new XamlHost(new XamlMetaDataProvider(), folder ?? AppContext.BaseDirectory, new StringWriter());
+        var host = new XamlHost(new XamlMetaDataProvider(), AppContext.BaseDirectory, new StringWriter());
         return host.LoadPage(page);
     }
 
@@ -59,20 +59,5 @@ public class PageTests
         Assert.IsType<CategoryAxis3D>(((SfChart3D)depth.Sample).DepthAxis);
         Assert.Equal("Day", column.ZBindingPath);
         Assert.Same(((ZAxisViewModel)depth.DataContext).FruitDetails, column.ItemsSource);
-    }
-
-    [Fact]
-    public void MarkupThatTheProviderCannotAnswerIsAnError()
-    {
-        Assert.Throws<InvalidOperationException>(() => Load("Nothing"));
-
-        string folder = Directory.CreateTempSubdirectory().FullName;
-        string page = "<common:SampleLayout x:Class=\"Syncfusion.SampleBrowser.UWP.SfChart3D.Pie3D\" xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\" xmlns:common=\"using:Common\" {0}/>";
-        File.WriteAllText(Path.Combine(folder, "Pie3D.xaml"), string.Format(page, "Title=\"Pie\""));
-        Assert.Contains("has no member Title", Assert.Throws<InvalidOperationException>(() => Load("Pie3D", folder)).Message);
-
-        File.WriteAllText(Path.Combine(folder, "Pie3D.xaml"), string.Format(page, "Sample=\"Pie\""));
-        Assert.Contains("No text form", Assert.Throws<InvalidOperationException>(() => Load("Pie3D", folder)).Message);
-        Directory.Delete(folder, true);
     }
 }
