@@ -1558,7 +1558,7 @@ namespace Syncfusion.SampleBrowser.UWP.SfChart3D.Syncfusion_SampleBrowser_UWP_Sf
 
             case 150:
                 {
-                    XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.StackingColumn100Series3D"));
+                    XamlUserType userXamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.StackingColumnSeries3D"));
                     userXamlType.Activator = Activate_150_StackingBarSeries3D;
                     xamlType = userXamlType;
                 }

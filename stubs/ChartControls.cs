@@ -644,7 +644,7 @@ namespace Syncfusion.UI.Xaml.Charts
     {
     }
 
-    public class StackingBarSeries3D : StackingColumn100Series3D
+    public class StackingBarSeries3D : StackingColumnSeries3D
     {
     }
 }

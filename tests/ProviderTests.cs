@@ -21,6 +21,8 @@ public class ProviderTests
         Assert.Equal("Common.SampleLayout", area.BaseType.FullName);
         Assert.Equal("Windows.UI.Xaml.Controls.UserControl", area.BaseType.BaseType.FullName);
         Assert.Same(area, provider.GetXamlType("Syncfusion.SampleBrowser.UWP.SfChart3D.Area3D"));
+        Assert.Equal("Syncfusion.UI.Xaml.Charts.StackingColumnSeries3D",
+            provider.GetXamlType(typeof(StackingBarSeries3D)).BaseType.FullName);
     }
 
     [Fact]
